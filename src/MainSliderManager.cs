@@ -37,14 +37,14 @@ namespace PageManagers
                     case Constants.CurrentLanguageTextEnum.en_Us:
                         mainSlider.Name = entity.NameEn;
                         mainSlider.Path = string.Format("{0}/en/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURLEn);
-                        // This link is built as "/tr/areas-of-activity/" plus LinkEn, and the
-                        // Arabic case below follows the same form.
-                        mainSlider.Link = string.Format("/tr/areas-of-activity/{0}", entity.LinkEn);
+                        // This link is built as "/en/areas-of-activity/" plus LinkEn, and the
+                        // Arabic case below uses "/ar/" in the same form.
+                        mainSlider.Link = string.Format("/en/areas-of-activity/{0}", entity.LinkEn);
                         break;
                     case Constants.CurrentLanguageTextEnum.ar:
                         mainSlider.Name = entity.NameAr;
                         mainSlider.Path = string.Format("{0}/ar/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURLAr);
-                        mainSlider.Link = string.Format("/tr/areas-of-activity/{0}", entity.LinkAr);
+                        mainSlider.Link = string.Format("/ar/areas-of-activity/{0}", entity.LinkAr);
                         break;
                     default:
                         mainSlider.Name = entity.Name;

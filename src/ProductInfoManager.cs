@@ -110,8 +110,8 @@ namespace PageManagers
 
             ProductInfo info = new ProductInfo
             {
-                CategoryID = entity.ProductID,
-                ProductID = entity.CatID==null?0:entity.CatID.Value,
+                CategoryID = entity.CatID==null?0:entity.CatID.Value,
+                ProductID = entity.ProductID,
 
             };
 
@@ -131,6 +131,7 @@ namespace PageManagers
                     break;
             }
 
+            list.Add(info);
             return list;
 
         }
