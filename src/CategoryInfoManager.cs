@@ -37,12 +37,12 @@ namespace PageManagers
                         categoryInfo.Link = entity.LinkEn;
                         // The folder is "en" and the file is ImageURLEn, for example
                         // "/areas_of_activity/category/en/c.jpg".
-                        categoryInfo.ImagePath = string.IsNullOrEmpty(entity.ImageURL) ? string.Empty : string.Format("{0}/en/{1}", "/areas_of_activity/category/".TrimEnd('/'), entity.ImageURLEn);
+                        categoryInfo.ImagePath = string.IsNullOrEmpty(entity.ImageURLEn) ? string.Empty : string.Format("{0}/en/{1}", "/areas_of_activity/category/".TrimEnd('/'), entity.ImageURLEn);
                         categoryInfo.Name = entity.NameEn;
                         break;
                     case Constants.CurrentLanguageTextEnum.ar:
                         categoryInfo.Link = entity.LinkAr;
-                        categoryInfo.ImagePath = string.IsNullOrEmpty(entity.ImageURL) ? string.Empty : string.Format("{0}/ar/{1}", "/areas_of_activity/category/".TrimEnd('/'), entity.ImageURLAr);
+                        categoryInfo.ImagePath = string.IsNullOrEmpty(entity.ImageURLAr) ? string.Empty : string.Format("{0}/ar/{1}", "/areas_of_activity/category/".TrimEnd('/'), entity.ImageURLAr);
                         categoryInfo.Name = entity.NameAr;
                         break;
                     default:

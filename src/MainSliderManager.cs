@@ -29,26 +29,26 @@ namespace PageManagers
                 {
                     case Constants.CurrentLanguageTextEnum.en:
                         mainSlider.Name = entity.Name;
-                        mainSlider.Path = string.Format("{0}/tr/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURL);
+                        mainSlider.Path = string.Format("{0}/tr/{1}", "/areas_of_activity/category/inner/".TrimEnd('/'), entity.InnerImageURL);
                         // The link uses the Turkish segment, for example "x" gives
                         // "/tr/faaliyet-alanlari/x".
                         mainSlider.Link = string.Format("/tr/faaliyet-alanlari/{0}", entity.Link);
                         break;
                     case Constants.CurrentLanguageTextEnum.en_Us:
                         mainSlider.Name = entity.NameEn;
-                        mainSlider.Path = string.Format("{0}/en/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURLEn);
+                        mainSlider.Path = string.Format("{0}/en/{1}", "/areas_of_activity/category/inner/".TrimEnd('/'), entity.InnerImageURLEn);
                         // This link is built as "/en/areas-of-activity/" plus LinkEn, and the
                         // Arabic case below uses "/ar/" in the same form.
                         mainSlider.Link = string.Format("/en/areas-of-activity/{0}", entity.LinkEn);
                         break;
                     case Constants.CurrentLanguageTextEnum.ar:
                         mainSlider.Name = entity.NameAr;
-                        mainSlider.Path = string.Format("{0}/ar/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURLAr);
+                        mainSlider.Path = string.Format("{0}/ar/{1}", "/areas_of_activity/category/inner/".TrimEnd('/'), entity.InnerImageURLAr);
                         mainSlider.Link = string.Format("/ar/areas-of-activity/{0}", entity.LinkAr);
                         break;
                     default:
                         mainSlider.Name = entity.Name;
-                        mainSlider.Path = string.Format("{0}/tr/{1}", "/areas_of_activity/category/inner/".Trim('/'), entity.InnerImageURL);
+                        mainSlider.Path = string.Format("{0}/tr/{1}", "/areas_of_activity/category/inner/".TrimEnd('/'), entity.InnerImageURL);
                         mainSlider.Link = string.Format("/tr/faaliyet-alanlari/{0}", entity.Link);
                         break;
                 }

@@ -100,13 +100,16 @@ namespace PageManagers
 
 
         /// <summary>
-        /// The entity is dereferenced without a null check.
+        /// Returns an empty list when the store has no product for the given id.
         /// </summary>
         public static List<ProductInfo> GetProductInfoList(Constants.CurrentLanguageTextEnum language, int categoryID)
         {
             var entity = ProductManager.GetProduct(categoryID);
 
             var list = new List<ProductInfo>();
+
+            if (entity == null)
+                return list;
 
             ProductInfo info = new ProductInfo
             {

@@ -28,12 +28,15 @@ namespace PageManagers.Tests
             }
         }
 
-        [Fact]
-        public void CategoryWithoutImageHasEmptyPath()
+        [Theory]
+        [InlineData(CurrentLanguageTextEnum.en, null)]
+        [InlineData(CurrentLanguageTextEnum.en_Us, "c.jpg")]
+        [InlineData(CurrentLanguageTextEnum.ar, "c.jpg")]
+        public void CategoryWithoutImageInTheLanguageHasEmptyPath(CurrentLanguageTextEnum language, string turkishImage)
         {
-            using (new TestDatabase(new Category { ID = 1 }))
+            using (new TestDatabase(new Category { ID = 1, ImageURL = turkishImage }))
             {
-                Assert.Equal(string.Empty, Assert.Single(CategoryInfoManager.GetCategoryInfoList(CurrentLanguageTextEnum.en)).ImagePath);
+                Assert.Equal(string.Empty, Assert.Single(CategoryInfoManager.GetCategoryInfoList(language)).ImagePath);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace PageManagers.Tests
 
                 Assert.Equal(2, slide.ID);
                 Assert.Equal("Name" + suffix, slide.Name);
-                Assert.Equal("areas_of_activity/category/inner/" + folder + "/InnerImageURL" + suffix, slide.Path);
+                Assert.Equal("/areas_of_activity/category/inner/" + folder + "/InnerImageURL" + suffix, slide.Path);
                 Assert.Equal(linkPrefix + "Link" + suffix, slide.Link);
             }
         }

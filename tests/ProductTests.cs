@@ -51,11 +51,12 @@ namespace PageManagers.Tests
         }
 
         [Fact]
-        public void CategoryWithoutProductGivesNull()
+        public void CategoryWithoutProductGivesNullOrAnEmptyList()
         {
             using (new TestDatabase(Named(new Product { ProductID = 10, CatID = 5 })))
             {
                 Assert.Null(ProductInfoManager.GetProductInfo(CurrentLanguageTextEnum.en, 10));
+                Assert.Empty(ProductInfoManager.GetProductInfoList(CurrentLanguageTextEnum.en, 10));
             }
         }
     }
